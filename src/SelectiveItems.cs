@@ -208,9 +208,8 @@ namespace SelectiveItems
                 if (damageReport.victimBody.name == "BeetleQueen2Body(Clone)" && enableQueen.Value) {
                     self.bossDropChance = 0;
                 }
-                // The boss matched here is guarded by the entry bound as "Disable Little
-                // Disciple".
-                if (damageReport.victimBody.name == "GraveKeeperBody(Clone)" && enableWisp.Value) {
+                // Little Disciple drops from the Grovetender, whose body is GravekeeperBody.
+                if (damageReport.victimBody.name == "GravekeeperBody(Clone)" && enableWisp.Value) {
                     self.bossDropChance = 0;
                 }
                 if (damageReport.victimBody.name == "VagrantBody(Clone)" && enableGenesis.Value) {
@@ -222,8 +221,8 @@ namespace SelectiveItems
                 if (damageReport.victimBody.name == "MagmaWormBody(Clone)" && enableMolten.Value) {
                     self.bossDropChance = 0;
                 }
-                // The body name checked here is the one paired with the Shatterspleen setting.
-                if (damageReport.victimBody.name == "ImpBody(Clone)" && enableShatter.Value) {
+                // Shatterspleen drops from the Imp Overlord, whose body is ImpBossBody.
+                if (damageReport.victimBody.name == "ImpBossBody(Clone)" && enableShatter.Value) {
                     self.bossDropChance = 0;
                 }
                 if (damageReport.victimBody.name == "ClayBossBody(Clone)" && enableUrn.Value) {
@@ -479,6 +478,9 @@ namespace SelectiveItems
                 if (itemIndex == ItemIndex.Mushroom && enableMushroom.Value) {
                     itemDef.tier = ItemTier.NoTier;
                 }
+                if (itemIndex == ItemIndex.Hoof && enableHoof.Value) {
+                    itemDef.tier = ItemTier.NoTier;
+                }
                 if (itemIndex == ItemIndex.CritGlasses && enableGlasses.Value) {
                     itemDef.tier = ItemTier.NoTier;
                 }
@@ -533,7 +535,13 @@ namespace SelectiveItems
                 if (itemIndex == ItemIndex.Infusion && enableInfusion.Value) {
                     itemDef.tier = ItemTier.NoTier;
                 }
+                if (itemIndex == ItemIndex.EquipmentMagazine && enableFuel.Value) {
+                    itemDef.tier = ItemTier.NoTier;
+                }
                 if (itemIndex == ItemIndex.HealOnCrit && enableCritheal.Value) {
+                    itemDef.tier = ItemTier.NoTier;
+                }
+                if (itemIndex == ItemIndex.Phasing && enableStealth.Value) {
                     itemDef.tier = ItemTier.NoTier;
                 }
                 if (itemIndex == ItemIndex.SprintOutOfCombat && enableWhip.Value) {
