@@ -28,22 +28,22 @@ namespace SelectiveItems
         private void Awake()
         {
             //Configs
-            WhiteTier = new ConfigFile(Paths.ConfigPath + "\\SelectiveItems-WhiteTier.cfg", true);
             // Six separate files sit under the BepInEx config folder, one per group. The second
             // ConfigFile argument saves the file on creation, so a first run writes all six files
             // with their defaults. The path is joined with a literal backslash rather than
             // Path.Combine.
+            WhiteTier = new ConfigFile(Paths.ConfigPath + "\\SelectiveItems-WhiteTier.cfg", true);
             GreenTier = new ConfigFile(Paths.ConfigPath + "\\SelectiveItems-GreenTier.cfg", true);
             RedTier = new ConfigFile(Paths.ConfigPath + "\\SelectiveItems-RedTier.cfg", true);
             LunarTier = new ConfigFile(Paths.ConfigPath + "\\SelectiveItems-LunarTier.cfg", true);
             EquipTier = new ConfigFile(Paths.ConfigPath + "\\SelectiveItems-EquipTier.cfg", true);
             BossTier = new ConfigFile(Paths.ConfigPath + "\\SelectiveItems-BossTier.cfg", true);
             //BOSS
-            enableTitan = this.BossTier.Bind<bool>(new ConfigDefinition("Disable Titanic Knurl", "Disable"), false, new ConfigDescription("", null ,Array.Empty<object>()));
             // Each item gets its own section, named after the item, holding a single key called
             // "Disable". Renaming a section orphans the value a player already saved, and the
             // entry falls back to its default. True means the item or boss drop is removed, even
             // though the fields are named enable*.
+            enableTitan = this.BossTier.Bind<bool>(new ConfigDefinition("Disable Titanic Knurl", "Disable"), false, new ConfigDescription("", null ,Array.Empty<object>()));
             enableQueen = this.BossTier.Bind<bool>(new ConfigDefinition("Disable Queens Gland", "Disable"), false, new ConfigDescription("", null, Array.Empty<object>()));
             enableWisp = this.BossTier.Bind<bool>(new ConfigDefinition("Disable Little Disciple", "Disable"), false, new ConfigDescription("", null, Array.Empty<object>()));
             // The two pearl entries are stored in the boss file, but the item hook applies them by
@@ -56,9 +56,9 @@ namespace SelectiveItems
             enableUrn = this.BossTier.Bind<bool>(new ConfigDefinition("Disable Mired Urn", "Disable"), false, new ConfigDescription("", null, Array.Empty<object>()));
             enableHalcyon = this.BossTier.Bind<bool>(new ConfigDefinition("Disable Halcyon Seed", "Disable"), false, new ConfigDescription("", null, Array.Empty<object>()));
             //EQUIPMENT
-            enableFruit = this.EquipTier.Bind<bool>(new ConfigDefinition("Disable Foreign Fruit", "Disable"), false, new ConfigDescription("", null, Array.Empty<object>()));
             // All equipment entries default to false, so equipment can drop until a player
             // switches it off.
+            enableFruit = this.EquipTier.Bind<bool>(new ConfigDefinition("Disable Foreign Fruit", "Disable"), false, new ConfigDescription("", null, Array.Empty<object>()));
             enableMissileLauncher = this.EquipTier.Bind<bool>(new ConfigDefinition("Disable Disposable Missile Launcher", "Disable"), false, new ConfigDescription("", null, Array.Empty<object>()));
             enableMeteor = this.EquipTier.Bind<bool>(new ConfigDefinition("Disable Glowing Meteorite", "Disable"), false, new ConfigDescription("", null, Array.Empty<object>()));
             enableJar = this.EquipTier.Bind<bool>(new ConfigDefinition("Disable Jar of Souls", "Disable"), false, new ConfigDescription("", null, Array.Empty<object>()));
@@ -108,8 +108,8 @@ namespace SelectiveItems
             enableJustice = this.RedTier.Bind<bool>(new ConfigDefinition("Disable Shattering Justice", "Disable"), false, new ConfigDescription("", null, Array.Empty<object>()));
             enablePlant = this.RedTier.Bind<bool>(new ConfigDefinition("Disable Interstellar Desk Plant", "Disable"), false, new ConfigDescription("", null, Array.Empty<object>()));
             //LUNAR
-            enableLunarDagger = this.LunarTier.Bind<bool>(new ConfigDefinition("Disable Shaped Glass", "Disable"), false, new ConfigDescription("", null, Array.Empty<object>()));
             // All lunar entries default to false.
+            enableLunarDagger = this.LunarTier.Bind<bool>(new ConfigDefinition("Disable Shaped Glass", "Disable"), false, new ConfigDescription("", null, Array.Empty<object>()));
             enableCrown = this.LunarTier.Bind<bool>(new ConfigDefinition("Disable Brittle Crown", "Disable"), false, new ConfigDescription("", null, Array.Empty<object>()));
             enableTranscedence = this.LunarTier.Bind<bool>(new ConfigDefinition("Disable Transcendence", "Disable"), false, new ConfigDescription("", null, Array.Empty<object>()));
             enableCorpse = this.LunarTier.Bind<bool>(new ConfigDefinition("Disable Corpsebloom", "Disable"), false, new ConfigDescription("", null, Array.Empty<object>()));
@@ -621,13 +621,13 @@ namespace SelectiveItems
 
 
         //Boss
-        public static ConfigEntry<bool> enableTitan;
-
         /// <summary>
         /// The entries are static so the hook lambdas can reach them without the plugin instance.
         /// Each one stays null until Awake binds it, which is why Awake must bind them before
         /// Remover installs the hooks.
         /// </summary>
+        public static ConfigEntry<bool> enableTitan;
+
         public static ConfigEntry<bool> enableQueen;
 
         public static ConfigEntry<bool> enableWisp;
@@ -647,11 +647,11 @@ namespace SelectiveItems
         public static ConfigEntry<bool> enableHalcyon;
 
         //Equipment
-        public static ConfigEntry<bool> enableFruit;
-
         /// <summary>
         /// Equipment entries are read once per equipment during catalog registration.
         /// </summary>
+        public static ConfigEntry<bool> enableFruit;
+
         public static ConfigEntry<bool> enableMissileLauncher;
 
         public static ConfigEntry<bool> enableMeteor;
@@ -791,11 +791,11 @@ namespace SelectiveItems
         public static ConfigEntry<bool> enablePlant;
 
         //LUNAR
-        public static ConfigEntry<bool> enableLunarDagger;
-
         /// <summary>
         /// Lunar entries are bound into the lunar config file.
         /// </summary>
+        public static ConfigEntry<bool> enableLunarDagger;
+
         public static ConfigEntry<bool> enableCrown;
 
         public static ConfigEntry<bool> enableTranscedence;
@@ -820,11 +820,11 @@ namespace SelectiveItems
 
         //WHITE
 
-        public static ConfigEntry<bool> enableDagger;
-
         /// <summary>
         /// White entries are bound into the white config file.
         /// </summary>
+        public static ConfigEntry<bool> enableDagger;
+
         public static ConfigEntry<bool> enableSyringe;
 
         public static ConfigEntry<bool> enableBear;
@@ -867,11 +867,11 @@ namespace SelectiveItems
 
         //Green
 
-        public static ConfigEntry<bool> enableIceRing;
-
         /// <summary>
         /// Green entries are bound into the green config file.
         /// </summary>
+        public static ConfigEntry<bool> enableIceRing;
+
         public static ConfigEntry<bool> enableFireRing;
 
         public static ConfigEntry<bool> enableRazorwire;
