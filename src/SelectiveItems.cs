@@ -6,8 +6,6 @@ using R2API.Utils;
 using RoR2;
 using UnityEngine;
 
-
-
 namespace SelectiveItems
 {
     /// <summary>
@@ -232,7 +230,6 @@ namespace SelectiveItems
                 // when it handles this defeat.
                 orig(self, memberMaster, damageReport);
             };
-
 
             //EQUIPMENT
             On.RoR2.EquipmentCatalog.RegisterEquipment += (orig, equipIndex, equipDef) => {
@@ -608,18 +605,6 @@ namespace SelectiveItems
         /// </summary>
         public const string MODUID = "com.Garterio.SelectiveItems";
 
-
-
-
-
-
-
-
-
-
-
-
-
         //Boss
         /// <summary>
         /// The entries are static so the hook lambdas can reach them without the plugin instance.
@@ -699,7 +684,6 @@ namespace SelectiveItems
         public static ConfigEntry<bool> enableGorag;
 
         public static ConfigEntry<bool> enableDeath;
-
 
         /// <summary>
         /// Red, white and green item entries share this block regardless of which file they are
